@@ -1,0 +1,26 @@
+using UnityEngine;
+
+/// <summary>
+/// Entering the trigger plays a click, sets GameControl.ALPHA2 and removes this checkpoint.
+/// </summary>
+public class Checkpoint_Control : MonoBehaviour {
+    public AudioClip Click;
+	public GameObject CAMERA;
+	/// <summary>
+	/// Static flag set to 1 on a pass; Checkpoint_Text reads it and resets it to 0.
+	/// </summary>
+	public static int CHECKPOINT;
+	// Use this for initialization
+	void Start () {
+		CHECKPOINT = 0;
+	}
+	void OnTriggerEnter(Collider car22){
+		if (car22.gameObject.tag == "Player") {
+			AudioSource.PlayClipAtPoint (Click, new Vector3 (CAMERA.transform.position.x, CAMERA.transform.position.y, CAMERA.transform.position.z));
+			GameControl.ALPHA2 = 0.5f;
+			// Destroy waits until the end of the frame, so the flag below is still set.
+			Destroy (gameObject);
+			CHECKPOINT = 1;
+		}			
+	}
+}
