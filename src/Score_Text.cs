@@ -11,12 +11,13 @@ public class Score_Text : MonoBehaviour {
     {
 
         Start_Score = Start_SCORES;
-        // Order matters, since later checks override earlier ones: 42 gives "000000042" and 5000
-        // gives "000005000", so up to five digits fill nine characters.
+        // Order matters, since later checks override earlier ones: 7 gives "000000007", 42 gives
+        // "000000042" and 5000 gives "000005000", so up to five digits fill nine characters.
         if (Start_Score > 999) { Start_text = "00000" + Start_Score.ToString(); }
         if (Start_Score > 9999) { Start_text = "0000" + Start_Score.ToString(); }
         if (Start_Score < 1000) { Start_text = "000000" + Start_Score.ToString(); }
         if (Start_Score < 100) { Start_text = "0000000" + Start_Score.ToString(); }
+        if (Start_Score < 10) { Start_text = "00000000" + Start_Score.ToString(); }
         SCORE_TEXT.GetComponent<TextMesh>().text = Start_text;
         
 	}
@@ -33,6 +34,7 @@ public class Score_Text : MonoBehaviour {
             if (Start_Score > 9999) { Start_text = "0000" + Start_Score.ToString(); }
             if (Start_Score < 1000) { Start_text = "000000" + Start_Score.ToString(); }
             if (Start_Score < 100) { Start_text = "0000000" + Start_Score.ToString(); }
+            if (Start_Score < 10) { Start_text = "00000000" + Start_Score.ToString(); }
             SCORE_TEXT.GetComponent<TextMesh>().text = Start_text;
         }
         

@@ -39,17 +39,10 @@ public class TOD_CycleParameters
             // Check the data range.
             CheckRange();
 
-            // Split the hours into components.
-            int hours = (int) Hour;
-            // Truncates, not rounds: Hour 6.5 gives 6 h 30 min 0 s; fractions of a second are
-            // lost.
-            float minutesFull = (Hour - hours) * 60.0f;
-            int minutes = (int) minutesFull;
-            float secondsFull = (minutesFull - minutes) * 60.0f;
-            int seconds = (int) secondsFull;
-
             // Return new date & time.
-            return new DateTime(Year, Month, Day, hours, minutes, seconds);
+            // Rounded to the whole second, so the float's error cannot lose one: Hour 6.5 gives
+            // 6 h 30 min 0 s; fractions of a second are lost.
+            return new DateTime(Year, Month, Day).AddSeconds(Math.Round(Hour * 3600.0));
         }
         // Milliseconds are discarded; no range check is needed for values from a valid DateTime.
         set
