@@ -18,8 +18,7 @@ public static class Program {
 	public static void Start () {
 		CultureInfo.CurrentCulture = CultureInfo.InvariantCulture;
 		Engine.levelBuilder = Scenes.Build;
-		Engine.Load (0);
-		Engine.Frame ();
+		Run ("load 0");
 	}
 
 	public static string Run (string line) {

@@ -63,10 +63,10 @@ namespace UnityEngine
 		public void AddForce(Vector3 force) { forces.Add(force); }
 	}
 
+	// Looks from its origin along the world's z.
 	public struct Ray
 	{
 		public Vector3 origin;
-		public Vector3 direction;
 	}
 
 	public struct RaycastHit
@@ -93,7 +93,6 @@ namespace UnityEngine
 		{
 			Ray ray;
 			ray.origin = new Vector3(position.x, position.y, transform.position.z);
-			ray.direction = new Vector3(0f, 0f, 1f);
 			return ray;
 		}
 	}
