@@ -7,7 +7,7 @@ public class Checkpoint_Control : MonoBehaviour {
     public AudioClip Click;
 	public GameObject CAMERA;
 	/// <summary>
-	/// Static flag set to 1 on a pass; Checkpoint_Text reads it and resets it to 0.
+	/// Static count of passes, raised by one on each; Checkpoint_Text reads it and resets it to 0.
 	/// </summary>
 	public static int CHECKPOINT;
 	// Use this for initialization
@@ -18,9 +18,9 @@ public class Checkpoint_Control : MonoBehaviour {
 		if (car22.gameObject.tag == "Player") {
 			AudioSource.PlayClipAtPoint (Click, new Vector3 (CAMERA.transform.position.x, CAMERA.transform.position.y, CAMERA.transform.position.z));
 			GameControl.ALPHA2 = 0.5f;
-			// Destroy waits until the end of the frame, so the flag below is still set.
+			// Destroy waits until the end of the frame, so the count below is still raised.
 			Destroy (gameObject);
-			CHECKPOINT = 1;
+			CHECKPOINT = CHECKPOINT + 1;
 		}			
 	}
 }

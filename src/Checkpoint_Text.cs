@@ -16,14 +16,14 @@ public class Checkpoint_Text : MonoBehaviour {
 	}
 	void Update () {
 		
-		// The flag is polled only every 25th frame, so the count can lag a pass by up to 25
+		// The passes are polled only every 25th frame, so the count can lag a pass by up to 25
 		// frames.
 		if (Time.frameCount % 25 == 0) {
 			Checkpointss = Checkpoints;
-			if (Checkpoint_Control.CHECKPOINT == 1) {
-				// Clearing the flag here means each flag set lowers the count by only one.
+			if (Checkpoint_Control.CHECKPOINT > 0) {
+				// Each pass since the last poll lowers the count by one.
+				Checkpoints = Checkpoints - Checkpoint_Control.CHECKPOINT;
 				Checkpoint_Control.CHECKPOINT = 0;
-				Checkpoints = Checkpoints - 1;
 			}
 
 			Start_text = "00000000"+Checkpoints;
