@@ -16,7 +16,7 @@ public class Checkpoint_Control : MonoBehaviour {
 	}
 	void OnTriggerEnter(Collider car22){
 		if (car22.gameObject.tag == "Player") {
-			AudioSource.PlayClipAtPoint (Click, new Vector3 (CAMERA.transform.position.x, CAMERA.transform.position.y, CAMERA.transform.position.z));
+			AudioSource.PlayClipAtPoint (Click, CAMERA.transform.position);
 			GameControl.ALPHA2 = 0.5f;
 			// Destroy waits until the end of the frame, so the count below is still raised.
 			Destroy (gameObject);

@@ -23,7 +23,7 @@ public class MInus_score : MonoBehaviour
 			}
 
             Score_Text.Start_Score -= MINIS_SCORE;
-            AudioSource.PlayClipAtPoint(Click, new Vector3(CAMERA.transform.position.x,CAMERA.transform.position.y,CAMERA.transform.position.z));
+            AudioSource.PlayClipAtPoint(Click, CAMERA.transform.position);
 		    // Starts the red warning fade that GameControl counts down.
 		    GameControl.ALPHA = 0.5f;
 		}
