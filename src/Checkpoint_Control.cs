@@ -14,8 +14,8 @@ public class Checkpoint_Control : MonoBehaviour {
 	void Start () {
 		CHECKPOINT = 0;
 	}
-	void OnTriggerEnter(Collider car22){
-		if (car22.gameObject.tag == "Player") {
+	void OnTriggerEnter(Collider car2){
+		if (car2.gameObject.tag == "Player") {
 			AudioSource.PlayClipAtPoint (Click, CAMERA.transform.position);
 			GameControl.ALPHA2 = 0.5f;
 			// Destroy waits until the end of the frame, so the count below is still raised.
