@@ -23,12 +23,9 @@ public class Start_WINDOW : MonoBehaviour {
 	public static int SCORE_FOR_1STAR_NEED; 
 	public static int SCORE_FOR_2STAR_NEED; 
 	public static int SCORE_FOR_3STAR_NEED; 
-	public
-	GameObject SCORE_FOR_1STAR_OBJ; 
-	public
-	GameObject SCORE_FOR_2STAR_OBJ; 
-	public
-	GameObject SCORE_FOR_3STAR_OBJ; 
+	public GameObject SCORE_FOR_1STAR_OBJ; 
+	public GameObject SCORE_FOR_2STAR_OBJ; 
+	public GameObject SCORE_FOR_3STAR_OBJ; 
 
 	public BloomAndLensFlares PCSCRIPT; 
 	public GameObject DESCR; 
